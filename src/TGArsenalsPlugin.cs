@@ -67,6 +67,9 @@ namespace TGArsenals
 		}
 		private static BepInEx.Configuration.ConfigEntry<Toggle>? _serverConfigLocked;
 		private static BepInEx.Configuration.ConfigEntry<Toggle>? _recipeIsActiveConfig;
+		// The plugin holds its watcher: one that nothing references can be collected, and then it
+		// stops raising events.
+		private FileSystemWatcher? _watcher;
 
 
 		/// <summary>
@@ -1228,7 +1231,7 @@ namespace TGArsenals
 		{
 			// The filter is the exact file name, so only this plugin's config triggers reloads,
 			// not other files in the config folder.
-			FileSystemWatcher watcher = new FileSystemWatcher(BepInEx.Paths.ConfigPath, ConfigFileName);
+			FileSystemWatcher watcher = _watcher = new FileSystemWatcher(BepInEx.Paths.ConfigPath, ConfigFileName);
 			// Editors often save through a temp file and then a rename or create, so Changed,
 			// Created and Renamed all trigger the reload.
 			watcher.Changed += ReadConfigValues;
