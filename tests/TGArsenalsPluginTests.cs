@@ -1,8 +1,15 @@
 using System;
+using System.Diagnostics;
 using System.IO;
+using System.Reflection;
+using System.Threading;
 using BepInEx;
+using BepInEx.Configuration;
+using ItemManager;
+using ServerSync;
 using TGArsenals;
 using Xunit;
+using Toggle = TGArsenals.TGArsenalsPlugin.Toggle;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
@@ -22,6 +29,8 @@ namespace TGArsenals.Tests
 
 		public TGArsenalsPlugin Plugin { get; }
 		public string ConfigFilePath => Path.Combine(Paths.ConfigPath, "Seldavel.TGArsenals.cfg");
+		public ConfigSync ConfigSync => Assert.Single(ConfigSync.ConfigSyncs, sync => sync.Name == "Seldavel.TGArsenals");
+		public ConfigEntry<Toggle> LockConfiguration => (ConfigEntry<Toggle>)ConfigSync.LockingConfigEntry!;
 
 		public void Dispose() => Directory.Delete(Paths.ConfigPath, true);
 	}
@@ -32,6 +41,19 @@ namespace TGArsenals.Tests
 
 		public TGArsenalsPluginTests(PluginFixture fixture) => _fixture = fixture;
 
+		private static Item FindItem(string prefabName) => Assert.Single(Item.RegisteredItems, item => item.PrefabName == prefabName);
+
+		private static bool WaitUntil(Func<bool> condition)
+		{
+			Stopwatch stopwatch = Stopwatch.StartNew();
+			while (!condition())
+			{
+				if (stopwatch.Elapsed > TimeSpan.FromSeconds(30)) return false;
+				Thread.Sleep(50);
+			}
+			return true;
+		}
+
 		[Fact]
 		public void AwakeWritesTheConfigFileWithLockConfigurationOn()
 		{
@@ -39,6 +61,86 @@ namespace TGArsenals.Tests
 			Assert.Equal("[1 - General]", lines[0]);
 			Assert.EndsWith("[Synced with Server]", Array.Find(lines, line => line.StartsWith("## "))!);
 			Assert.Contains("Lock Configuration = On", lines);
+		}
+
+		[Fact]
+		public void AwakeRegistersLockConfigurationWithConfigSync()
+		{
+			ConfigSync configSync = _fixture.ConfigSync;
+			Assert.Equal("TGArsenals", configSync.DisplayName);
+			Assert.Equal("1.5.1", configSync.CurrentVersion);
+			Assert.Equal("1.5.1", configSync.MinimumRequiredVersion);
+			SyncedConfigEntryBase synced = Assert.Single(configSync.SyncedConfigEntries);
+			Assert.Same(configSync.LockingConfigEntry, synced.BaseConfig);
+			Assert.Equal("Lock Configuration", synced.BaseConfig.Key);
+			Assert.True(synced.SynchronizedConfig);
+		}
+
+		[Fact]
+		public void AwakeRegistersAllItemsFromTheBundle()
+		{
+			Assert.Equal(330, Item.RegisteredItems.Count);
+			Assert.All(Item.RegisteredItems, item => Assert.Equal("tgarsenals", item.AssetBundleFileName));
+			Item cape = FindItem("CapeWisdom");
+			Assert.Equal("Shadow Cape", cape.Name.EnglishText);
+			Assert.Equal("A cape of the heavens crafted with the spirit of hope.", cape.Description.EnglishText);
+			FindItem("npc_attack_fireball_kreas2");
+		}
+
+		[Fact]
+		public void AwakeDeclaresTheRecipes()
+		{
+			Item necklace = FindItem("FrostNecklace3");
+			Assert.Equal(("opalchemy", 2), Assert.Single(necklace.Crafting));
+			Assert.Contains(("FrostNecklace2", 1), necklace.RequiredItems);
+			Assert.Equal(("FreezeGland", 5), necklace.RequiredUpgradeItems[^1]);
+
+			Item catalyst = FindItem("DvergerCatalyst");
+			Assert.Equal(("MageTable", 1), Assert.Single(catalyst.Crafting));
+			Assert.Equal(10, catalyst.CraftAmount);
+			Assert.Equal(1.3f, catalyst.SnapshotLightIntensity);
+
+			Item summon = FindItem("SummonModer");
+			Assert.Empty(summon.Crafting);
+			Assert.Empty(summon.RequiredItems);
+			Assert.Empty(summon.RequiredUpgradeItems);
+		}
+
+		[Fact]
+		public void HandEditsAreReloadedAndMalformedOnesAreLoggedAndIgnored()
+		{
+			// The watcher must outlive a collection.
+			GC.Collect();
+			GC.WaitForPendingFinalizers();
+			string path = _fixture.ConfigFilePath;
+			string good = File.ReadAllText(path);
+			TextWriter console = Console.Out;
+			StringWriter log = new();
+			Console.SetOut(TextWriter.Synchronized(log));
+			try
+			{
+				File.WriteAllText(path, good.Replace("Lock Configuration = On", "Lock Configuration = Off"));
+				Assert.True(WaitUntil(() => _fixture.LockConfiguration.Value == Toggle.Off));
+
+				// The bad line comes first, so no read of the file sees the good lines without it.
+				File.WriteAllText(path, "not a setting\n" + good);
+				Assert.True(WaitUntil(() => log.ToString().Contains("There was an issue loading your Seldavel.TGArsenals.cfg")));
+				Assert.Equal(Toggle.Off, _fixture.LockConfiguration.Value);
+			}
+			finally
+			{
+				File.WriteAllText(path, good);
+				Assert.True(WaitUntil(() => _fixture.LockConfiguration.Value == Toggle.On));
+				Console.SetOut(console);
+			}
+		}
+
+		[Fact]
+		public void OnDestroySavesTheCurrentValue()
+		{
+			File.Delete(_fixture.ConfigFilePath);
+			typeof(TGArsenalsPlugin).GetMethod("OnDestroy", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(_fixture.Plugin, null);
+			Assert.Contains($"Lock Configuration = {_fixture.LockConfiguration.Value}", File.ReadAllLines(_fixture.ConfigFilePath));
 		}
 	}
 }
