@@ -31,9 +31,8 @@ foreach (Item item in Item.RegisteredItems)
 	if (item.Crafting.Count > 0)
 	{
 		line += $" | {string.Join(", ", item.Crafting.Select(station => $"{station.Station} {station.Level}"))}";
-		line += $" | needs {string.Join(", ", item.RequiredItems.Select(required => $"{required.ItemName} x{required.Amount}"))}";
-		if (item.RequiredUpgradeItems.Count > 0)
-			line += $" | upgrade {string.Join(", ", item.RequiredUpgradeItems.Select(required => $"{required.ItemName} x{required.Amount}"))}";
+		line += $" | needs {Amounts(item.RequiredItems)}";
+		if (item.RequiredUpgradeItems.Count > 0) line += $" | upgrade {Amounts(item.RequiredUpgradeItems)}";
 		line += $" | amount {item.CraftAmount}";
 	}
 	if (item.SnapshotLightIntensity is float lightIntensity) line += $" | snapshot {lightIntensity}";
@@ -44,3 +43,5 @@ Console.WriteLine($"{Item.RegisteredItems.Count} items, {Item.RegisteredItems.Co
 Console.WriteLine("Edit the config file to have it reloaded; press Enter to stop.");
 Console.ReadLine();
 typeof(TGArsenalsPlugin).GetMethod("OnDestroy", BindingFlags.Instance | BindingFlags.NonPublic)!.Invoke(plugin, null);
+
+static string Amounts(RequirementList requirements) => string.Join(", ", requirements.Select(required => $"{required.ItemName} x{required.Amount}"));
