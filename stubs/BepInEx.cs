@@ -9,6 +9,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
 using BepInEx.Configuration;
+using BepInEx.Logging;
 
 namespace BepInEx
 {
@@ -136,16 +137,34 @@ namespace BepInEx.Configuration
 		// The values read from the file, by section and key, for entries bound later.
 		private Dictionary<(string Section, string Key), string> _fileValues = new();
 
+		private static readonly ManualLogSource Log = Logger.CreateLogSource("BepInEx");
+
+		// A malformed file or value at start is logged and ignored, as on reload: entries keep
+		// their defaults.
 		public ConfigFile(string path)
 		{
 			_path = path;
-			if (File.Exists(path)) _fileValues = ReadFile();
+			try
+			{
+				if (File.Exists(path)) _fileValues = ReadFile();
+			}
+			catch (FormatException e)
+			{
+				Log.LogError($"{_path}: {e.Message}");
+			}
 		}
 
 		public ConfigEntry<T> Bind<T>(string section, string key, T defaultValue, ConfigDescription configDescription)
 		{
 			ConfigEntry<T> entry = new(section, key, defaultValue, configDescription);
-			if (_fileValues.TryGetValue((section, key), out string? text)) entry.BoxedValue = FromText(entry, text);
+			try
+			{
+				if (_fileValues.TryGetValue((section, key), out string? text)) entry.BoxedValue = FromText(entry, text);
+			}
+			catch (FormatException e)
+			{
+				Log.LogError($"{_path}: {e.Message}");
+			}
 			_entries.Add(entry);
 			Save();
 			return entry;

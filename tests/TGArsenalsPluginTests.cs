@@ -23,11 +23,34 @@ namespace TGArsenals.Tests
 		{
 			// Set before the plug-in type is first touched: its static config path is read from it.
 			Paths.ConfigPath = Path.Combine(Path.GetTempPath(), "TGArsenals.Tests." + Guid.NewGuid());
-			Plugin = new TGArsenalsPlugin();
-			Plugin.Awake();
+			// The file holds a mistyped value when the plug-in starts.
+			Directory.CreateDirectory(Paths.ConfigPath);
+			File.WriteAllText(ConfigFilePath, "[1 - General]\nLock Configuration = Of\n");
+			StartLog = CaptureConsole(() =>
+			{
+				Plugin = new TGArsenalsPlugin();
+				Plugin.Awake();
+			});
 		}
 
-		public TGArsenalsPlugin Plugin { get; }
+		public static string CaptureConsole(Action action)
+		{
+			TextWriter console = Console.Out;
+			StringWriter log = new();
+			Console.SetOut(log);
+			try
+			{
+				action();
+			}
+			finally
+			{
+				Console.SetOut(console);
+			}
+			return log.ToString();
+		}
+
+		public TGArsenalsPlugin Plugin { get; private set; } = null!;
+		public string StartLog { get; }
 		public string ConfigFilePath => Path.Combine(Paths.ConfigPath, "Seldavel.TGArsenals.cfg");
 		public ConfigSync ConfigSync => Assert.Single(ConfigSync.ConfigSyncs, sync => sync.Name == "Seldavel.TGArsenals");
 		public ConfigEntry<Toggle> LockConfiguration => (ConfigEntry<Toggle>)ConfigSync.LockingConfigEntry!;
@@ -57,10 +80,32 @@ namespace TGArsenals.Tests
 		[Fact]
 		public void AwakeWritesTheConfigFileWithLockConfigurationOn()
 		{
+			// The mistyped value was logged, and the default kept and saved.
+			Assert.Contains("Lock Configuration = Of is not a Toggle", _fixture.StartLog);
 			string[] lines = File.ReadAllLines(_fixture.ConfigFilePath);
 			Assert.Equal("[1 - General]", lines[0]);
 			Assert.EndsWith("[Synced with Server]", Array.Find(lines, line => line.StartsWith("## "))!);
 			Assert.Contains("Lock Configuration = On", lines);
+		}
+
+		[Fact]
+		public void AMalformedConfigFileAtStartIsLoggedAndIgnored()
+		{
+			// Another folder, so that the running plug-in's watcher does not see this file.
+			string configPath = Paths.ConfigPath;
+			Paths.ConfigPath = configPath + ".malformed";
+			try
+			{
+				Directory.CreateDirectory(Paths.ConfigPath);
+				File.WriteAllText(Path.Combine(Paths.ConfigPath, "Seldavel.TGArsenals.cfg"), "Lock Configuration Off\n");
+				string log = PluginFixture.CaptureConsole(() => new TGArsenalsPlugin());
+				Assert.Contains("Not a section, comment or setting: Lock Configuration Off", log);
+			}
+			finally
+			{
+				Directory.Delete(Paths.ConfigPath, true);
+				Paths.ConfigPath = configPath;
+			}
 		}
 
 		[Fact]
