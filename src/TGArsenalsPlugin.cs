@@ -91,7 +91,7 @@ namespace TGArsenals
 			// spirit item and 2000 of a base material per craft.
 			Item CapeWisdom = new ItemManager.Item("tgarsenals", "CapeWisdom");
 			CapeWisdom.Name.English("Shadow Cape");
-			CapeWisdom.Description.English("A cape of the heavens crafted with the spirit of hope.");
+			CapeWisdom.Description.English("A cape of the heavens crafted with the spirit of wisdom.");
 			CapeWisdom.Crafting.Add(ItemManager.CraftingTable.Workbench, 5);
 			CapeWisdom.RequiredItems.Add("robebp3", 1);
 			CapeWisdom.RequiredItems.Add("SpiritWisdom", 1);
@@ -985,7 +985,7 @@ namespace TGArsenals
 			ArmorMageLegs1.RequiredUpgradeItems.Add("pantsbp", 1);
 			Item HelmetMage1 = new ItemManager.Item("tgarsenals", "HelmetMage1");
 			HelmetMage1.Name.English("Frost Mage Hood");
-			HelmetMage1.Description.English("Pants and boots of mages. Combine with the complete set to utilize it's full potential.");
+			HelmetMage1.Description.English("Hood of mages. Combine with the complete set to utilize it's full potential.");
 			HelmetMage1.Crafting.Add(CraftingTable.Workbench, 1);
 			HelmetMage1.RequiredItems.Add("hoodbp", 1);
 			HelmetMage1.RequiredUpgradeItems.Add("hoodbp", 1);
@@ -1003,7 +1003,7 @@ namespace TGArsenals
 			ArmorMageLegs1_fem.RequiredUpgradeItems.Add("pantsbp", 1);
 			Item HelmetMage1_fem = new ItemManager.Item("tgarsenals", "HelmetMage1_fem");
 			HelmetMage1_fem.Name.English("Frost Mage Hood (Female)");
-			HelmetMage1_fem.Description.English("Pants and boots of mages. Combine with the complete set to utilize it's full potential.");
+			HelmetMage1_fem.Description.English("Hood of mages. Combine with the complete set to utilize it's full potential.");
 			HelmetMage1_fem.Crafting.Add(CraftingTable.Workbench, 1);
 			HelmetMage1_fem.RequiredItems.Add("hoodbp", 1);
 			HelmetMage1_fem.RequiredUpgradeItems.Add("hoodbp", 1);
@@ -1022,7 +1022,7 @@ namespace TGArsenals
 			ArmorShamanLegs1.RequiredUpgradeItems.Add("pantsbp", 1);
 			Item HelmetShaman1 = new ItemManager.Item("tgarsenals", "HelmetShaman1");
 			HelmetShaman1.Name.English("Charge Mage Hood");
-			HelmetShaman1.Description.English("Pants and boots of Shaman. Combine with the complete set to utilize it's full potential.");
+			HelmetShaman1.Description.English("Hood of shamans. Combine with the complete set to utilize it's full potential.");
 			HelmetShaman1.Crafting.Add(CraftingTable.Workbench, 1);
 			HelmetShaman1.RequiredItems.Add("hoodbp", 1);
 			HelmetShaman1.RequiredUpgradeItems.Add("hoodbp", 1);
@@ -1040,7 +1040,7 @@ namespace TGArsenals
 			ArmorShamanLegs1_fem.RequiredUpgradeItems.Add("pantsbp", 1);
 			Item HelmetShaman1_fem = new ItemManager.Item("tgarsenals", "HelmetShaman1_fem");
 			HelmetShaman1_fem.Name.English("Charge Mage Hood (Female)");
-			HelmetShaman1_fem.Description.English("Pants and boots of Shaman. Combine with the complete set to utilize it's full potential.");
+			HelmetShaman1_fem.Description.English("Hood of shamans. Combine with the complete set to utilize it's full potential.");
 			HelmetShaman1_fem.Crafting.Add(CraftingTable.Workbench, 1);
 			HelmetShaman1_fem.RequiredItems.Add("hoodbp", 1);
 			HelmetShaman1_fem.RequiredUpgradeItems.Add("hoodbp", 1);

@@ -128,7 +128,8 @@ namespace TGArsenals.Tests
 			Assert.All(Item.RegisteredItems, item => Assert.Equal("tgarsenals", item.AssetBundleFileName));
 			Item cape = FindItem("CapeWisdom");
 			Assert.Equal("Shadow Cape", cape.Name.EnglishText);
-			Assert.Equal("A cape of the heavens crafted with the spirit of hope.", cape.Description.EnglishText);
+			Assert.Equal("A cape of the heavens crafted with the spirit of wisdom.", cape.Description.EnglishText);
+			Assert.StartsWith("Hood of shamans.", FindItem("HelmetShaman1").Description.EnglishText);
 			FindItem("npc_attack_fireball_kreas2");
 		}
 
