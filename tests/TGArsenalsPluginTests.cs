@@ -97,7 +97,7 @@ namespace TGArsenals.Tests
 			try
 			{
 				Directory.CreateDirectory(Paths.ConfigPath);
-				File.WriteAllText(Path.Combine(Paths.ConfigPath, "Seldavel.TGArsenals.cfg"), "Lock Configuration Off\n");
+				File.WriteAllText(_fixture.ConfigFilePath, "Lock Configuration Off\n");
 				string log = PluginFixture.CaptureConsole(() => new TGArsenalsPlugin());
 				Assert.Contains("Not a section, comment or setting: Lock Configuration Off", log);
 			}
