@@ -385,9 +385,7 @@ namespace TGArsenals
 			Item NPC_attack_protect = new ItemManager.Item("tgarsenals", "NPC_attack_protect");
 			Item npc_heal_kreas = new ItemManager.Item("tgarsenals", "npc_heal_kreas");
 			Item npc_poison_attack_kreas = new ItemManager.Item("tgarsenals", "npc_poison_attack_kreas");
-			// The variable name and the prefab name differ here. Only the string
-			// "npc_attack_fireball_kreas2" ties this to the bundle.
-			Item npc_attack_fireball_kreas = new ItemManager.Item("tgarsenals", "npc_attack_fireball_kreas2");
+			Item npc_attack_fireball_kreas2 = new ItemManager.Item("tgarsenals", "npc_attack_fireball_kreas2");
 			Item npc_charged_ball_attack_kreas = new ItemManager.Item("tgarsenals", "npc_charged_ball_attack_kreas");
 
 			Item NPC_icicles = new ItemManager.Item("tgarsenals", "NPC_icicles");
